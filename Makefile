@@ -1,4 +1,4 @@
-all: bin/003.exe
+all: bin/003.exe bin/001.exe
 
 bin/runtime.dll: $(wildcard stubs/*.cs)
 	mkdir -p bin
